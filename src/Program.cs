@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+using HtmlText.Operations;
+
+namespace HtmlText
+{
+    static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // Visual styles must be enabled before any form is created or shown.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new FormMain());
+        }
+    }
+}

@@ -370,22 +370,22 @@ namespace HtmlText
 		/// </summary>
 		private void toolStripTextBoxSetLine_TextChanged(object sender, EventArgs e)
 		{
-			toolStripTextBoxSetLineM.Text = toolStripTextBoxSetLine.Text;
+			toolStripTextBoxSetLineM.TextBox.Text = toolStripTextBoxSetLine.Text;
 		}
 
 		private void toolStripTextBoxSetLineM_TextChanged(object sender, EventArgs e)
 		{
-			toolStripTextBoxSetLine.Text = toolStripTextBoxSetLineM.Text;
+			toolStripTextBoxSetLine.TextBox.Text = toolStripTextBoxSetLineM.Text;
 		}
 
 		private void toolStripTextBoxSetLineBM_TextChanged(object sender, EventArgs e)
 		{
-			toolStripTextBoxSetLineB.Text = toolStripTextBoxSetLineBM.Text;
+			toolStripTextBoxSetLineB.TextBox.Text = toolStripTextBoxSetLineBM.Text;
 		}
 
 		private void toolStripTextBoxSetLineB_TextChanged(object sender, EventArgs e)
 		{
-			toolStripTextBoxSetLineBM.Text = toolStripTextBoxSetLineB.Text;
+			toolStripTextBoxSetLineBM.TextBox.Text = toolStripTextBoxSetLineB.Text;
 		}
 	}
 }

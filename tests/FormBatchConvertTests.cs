@@ -1,0 +1,39 @@
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using HtmlText.Dialogs;
+using Xunit;
+
+namespace HtmlText.Tests
+{
+    public class FormBatchConvertTests
+    {
+        [Fact]
+        public void ConvertsFilesIntoTheOutputFolder()
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+            var output = folder.CreateSubdirectory("out").FullName;
+            File.WriteAllText(Path.Combine(folder.FullName, "a.txt"), "汉语 A", Encoding.Default);
+            File.WriteAllText(Path.Combine(folder.FullName, "b.txt"), "简体\r\n\r\nB", Encoding.Default);
+
+            var dialog = new FormBatchConvert();
+            dialog.Show();
+            Ui.Field<ListBox>(dialog, "listBoxFiles").Items.AddRange(new[] { Path.Combine(folder.FullName, "a.txt"), Path.Combine(folder.FullName, "b.txt") });
+            Ui.Field<CheckBox>(dialog, "checkBoxLanguageConvert").Checked = true;
+            Ui.Field<RadioButton>(dialog, "radioButtonConvertToTraditionalChinese").Checked = true;
+            Ui.Field<CheckBox>(dialog, "checkBoxPunctuationConvert").Checked = true;
+            Ui.Field<TextBox>(dialog, "textBoxOutput").Text = output;
+            var start = Ui.Field<Button>(dialog, "buttonStart");
+
+            // The end of the conversion is told in a message box.
+            Ui.ClosingModal(() =>
+            {
+                start.PerformClick();
+                Ui.PumpUntil(() => start.Text == "开始转换(&S)");
+            });
+            Assert.Equal("漢語\u3000Ａ", File.ReadAllText(Path.Combine(output, "a.txt"), Encoding.Default));
+            Assert.Equal("簡體\r\n\r\nＢ", File.ReadAllText(Path.Combine(output, "b.txt"), Encoding.Default));
+            dialog.Close();
+        }
+    }
+}

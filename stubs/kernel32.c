@@ -68,7 +68,7 @@ int LCMapStringA(int Locale, int dwMapFlags, const char *lpSrcStr, int cchSrc, c
     {
         return 0;
     }
-    written = (int)recode("UTF-8", "CP936", mapped, strlen(mapped), lpDestStr, cchDest);
+    written = (int)recode("UTF-8", "CP936//TRANSLIT", mapped, strlen(mapped), lpDestStr, cchDest);
     opencc_convert_utf8_free(mapped);
     return written;
 }

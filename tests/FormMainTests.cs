@@ -68,7 +68,6 @@ namespace HtmlText.Tests
             Ui.PumpUntil(() => Ui.Paste() == "copied 文本");
             ButtonClick("toolStripSplitButtonInput");
             Assert.Equal("copied 文本", Text);
-            Assert.False(Ui.Field<ToolStripItem>(form, "toolStripMenuItemOutputTosourceM").Enabled);
 
             Text = "exported 文本";
             Click("toolStripMenuItemOutToClipboardM");

@@ -13,12 +13,14 @@ namespace HtmlText.Tests
         {
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
             var output = folder.CreateSubdirectory("out").FullName;
-            File.WriteAllText(Path.Combine(folder.FullName, "a.txt"), "汉语 A", Encoding.Default);
-            File.WriteAllText(Path.Combine(folder.FullName, "b.txt"), "简体\r\n\r\nB", Encoding.Default);
+            var a = Path.Combine(folder.FullName, "a.txt");
+            var b = Path.Combine(folder.FullName, "b.txt");
+            File.WriteAllText(a, "汉语 A", Encoding.Default);
+            File.WriteAllText(b, "简体\r\n\r\nB", Encoding.Default);
 
             var dialog = new FormBatchConvert();
             dialog.Show();
-            Ui.Field<ListBox>(dialog, "listBoxFiles").Items.AddRange(new[] { Path.Combine(folder.FullName, "a.txt"), Path.Combine(folder.FullName, "b.txt") });
+            Ui.Field<ListBox>(dialog, "listBoxFiles").Items.AddRange(new[] { a, b });
             Ui.Field<CheckBox>(dialog, "checkBoxLanguageConvert").Checked = true;
             Ui.Field<RadioButton>(dialog, "radioButtonConvertToTraditionalChinese").Checked = true;
             Ui.Field<CheckBox>(dialog, "checkBoxPunctuationConvert").Checked = true;

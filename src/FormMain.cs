@@ -55,7 +55,7 @@ namespace HtmlText
 		{
 			IDataObject iDataObject = Clipboard.GetDataObject();
 
-			if (iDataObject.GetDataPresent(DataFormats.Text))
+			if (iDataObject != null && iDataObject.GetDataPresent(DataFormats.Text))
 			{
 				richTextBoxSource.Text = (string)iDataObject.GetData(DataFormats.Text);
 			}

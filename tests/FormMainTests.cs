@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Windows.Forms;
 using Xunit;
 
@@ -72,6 +73,11 @@ namespace HtmlText.Tests
             Text = "exported 文本";
             Click("toolStripMenuItemOutToClipboardM");
             Assert.Equal("exported 文本", Ui.Paste());
+
+            // An empty clipboard leaves the text as it is.
+            Process.Start("xsel", "-b -c").WaitForExit();
+            ButtonClick("toolStripSplitButtonInput");
+            Assert.Equal("exported 文本", Text);
         }
 
         [Fact]

@@ -360,6 +360,7 @@ namespace HtmlText.Dialogs
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "文件批量转换";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormBatchConvert_FormClosed);
             this.groupBoxFiles.ResumeLayout(false);
             this.groupBoxSettings.ResumeLayout(false);
             this.panelOutput.ResumeLayout(false);

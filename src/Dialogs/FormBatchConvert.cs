@@ -127,6 +127,17 @@ namespace HtmlText.Dialogs
             }
         }
 
+        private void FormBatchConvert_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // A conversion still running is stopped before the window goes, since its status
+            // updates would reach a closed form.
+            if (convertThread != null)
+            {
+                convertThread.Abort();
+                convertThread.Join();
+            }
+        }
+
         private void convert()
         {
             StreamReader streamReader;

@@ -58,8 +58,12 @@ int LCMapStringA(int Locale, int dwMapFlags, const char *lpSrcStr, int cchSrc, c
         return 0;
     }
 
-    /* -1 means up to the first NUL, but the caller's buffer is cchDest bytes long and may hold none. */
-    length = cchSrc < 0 ? strnlen(lpSrcStr, cchDest) : (size_t)cchSrc;
+    /* Counted strings only: -1 (up to a NUL, which the result then holds too) is refused. */
+    if (cchSrc < 0)
+    {
+        return 0;
+    }
+    length = (size_t)cchSrc;
     utf8 = malloc(length * 2 + 1);
     utf8Length = recode("CP936", "UTF-8", lpSrcStr, length, utf8, length * 2);
     mapped = opencc_convert_utf8(*od, utf8, utf8Length);

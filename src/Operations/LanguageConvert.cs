@@ -29,22 +29,22 @@ namespace HtmlText.Operations
 
             // create a buffer holding destination string
             byte[] dst = new byte[src.Length];
+            int length = 0;
 
             switch (type)
             {
                 case ConvertType.Simplified:
                     // convert Traditional Chinese to Simplified Chinese
-                    LanguageConvert.LCMapString(0x0804, LanguageConvert.LCMAP_SIMPLIFIED_CHINESE, src, -1, dst, src.Length);
+                    length = LanguageConvert.LCMapString(0x0804, LanguageConvert.LCMAP_SIMPLIFIED_CHINESE, src, src.Length, dst, src.Length);
                     break;
                 case ConvertType.Traditional:
                     // convert Simplified Chinese to Traditonal Chinese
-                    LanguageConvert.LCMapString(0x0804, LanguageConvert.LCMAP_TRADITIONAL_CHINESE, src, -1, dst, src.Length);
+                    length = LanguageConvert.LCMapString(0x0804, LanguageConvert.LCMAP_TRADITIONAL_CHINESE, src, src.Length, dst, src.Length);
                     break;
             }
 
-            // Decodes the whole buffer, so any unfilled trailing bytes come back as zero
-            // characters.
-            return gb2312.GetString(dst);
+            // Decodes only the bytes the call wrote.
+            return gb2312.GetString(dst, 0, length);
         }
     }
 }

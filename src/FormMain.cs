@@ -78,14 +78,15 @@ namespace HtmlText
 					StreamReader sr;
 					foreach (string file in openFileDialogInput.FileNames)
 					{
-						sr = new StreamReader(file, Encoding.Default);
-						// Adds the separator only between files, never before the first one.
-						if (richTextBoxSource.Text != "")
+						using (sr = new StreamReader(file, Encoding.Default))
 						{
-							richTextBoxSource.Text += "\r\n";
+							// Adds the separator only between files, never before the first one.
+							if (richTextBoxSource.Text != "")
+							{
+								richTextBoxSource.Text += "\r\n";
+							}
+							richTextBoxSource.Text += sr.ReadToEnd();
 						}
-						richTextBoxSource.Text += sr.ReadToEnd();
-						sr.Close();
 					}
 					// Text merged from several files has no single file to write back to, so only
 					// a one-file import keeps a path.
@@ -113,9 +114,10 @@ namespace HtmlText
 		{
 			try
 			{
-				StreamWriter sw = new StreamWriter(Current, false, Encoding.Default);
-				sw.Write(richTextBoxSource.Text);
-				sw.Close();
+				using (StreamWriter sw = new StreamWriter(Current, false, Encoding.Default))
+				{
+					sw.Write(richTextBoxSource.Text);
+				}
 			}
 			catch (Exception ex)
 			{
@@ -129,9 +131,10 @@ namespace HtmlText
 			{
 				try
 				{
-					StreamWriter sw = new StreamWriter(saveFileDialogOutput.FileName, false, Encoding.Default);
-					sw.Write(richTextBoxSource.Text);
-					sw.Close();
+					using (StreamWriter sw = new StreamWriter(saveFileDialogOutput.FileName, false, Encoding.Default))
+					{
+						sw.Write(richTextBoxSource.Text);
+					}
 					// After a successful save, later "export to source" writes go to this new
 					// file.
 					Current = saveFileDialogOutput.FileName;

@@ -152,9 +152,10 @@ namespace HtmlText.Dialogs
                 try
                 {
                     // Encoding.Default reads and writes with the system ANSI code page, not UTF-8.
-                    streamReader = new StreamReader(fileName, Encoding.Default);
-                    fileContent = streamReader.ReadToEnd();
-                    streamReader.Close();
+                    using (streamReader = new StreamReader(fileName, Encoding.Default))
+                    {
+                        fileContent = streamReader.ReadToEnd();
+                    }
 
                     // Order matters: script conversion first, then width conversion, then line
                     // normalisation.
@@ -186,19 +187,23 @@ namespace HtmlText.Dialogs
                     {
                         try
                         {
-                            // A non-numeric line count throws and is swallowed, so the blank-line
-                            // step is silently skipped for that file.
+                            // A non-numeric line count throws, so the blank-line step is skipped
+                            // for that file, which the status tells.
                             fileContent = Operations.EmptyLineRemove.convert(fileContent, checkBoxSetSpaces.Checked, int.Parse(textBoxSetLine.Text.Trim()));
                         }
-                        catch { }
+                        catch
+                        {
+                            this.BeginInvoke(new StatusHandler(statusAppend), "设置的空行数有误，请重新设置。");
+                        }
                     }
 
                     // Output keeps the input file name in the chosen folder and overwrites an
                     // existing file. Two inputs with the same name from different folders
                     // overwrite each other.
-                    streamWriter = new StreamWriter((textBoxOutput.Text.EndsWith("\\") ? textBoxOutput.Text : (textBoxOutput.Text + "\\")) + new FileInfo(fileName).Name, false, Encoding.Default);
-                    streamWriter.Write(fileContent);
-                    streamWriter.Close();
+                    using (streamWriter = new StreamWriter((textBoxOutput.Text.EndsWith("\\") ? textBoxOutput.Text : (textBoxOutput.Text + "\\")) + new FileInfo(fileName).Name, false, Encoding.Default))
+                    {
+                        streamWriter.Write(fileContent);
+                    }
 
                     this.BeginInvoke(new StatusHandler(statusAppend), "转换完成");
                 }

@@ -63,6 +63,7 @@ namespace HtmlText.Tests
             dialog.Close();
             Assert.False(Ui.Field<Thread>(dialog, "convertThread").IsAlive);
             Assert.True(Directory.GetFiles(output).Length < files.Length);
+            folder.Delete(true);
         }
     }
 }

@@ -364,7 +364,7 @@ namespace HtmlText.Dialogs
 
         /// <summary>
         /// The radio buttons are enabled only while their check box is ticked; their checked state
-        /// is kept while disabled, and Covert reads it only when the box is ticked.
+        /// is kept while disabled, and Convert reads it only when the box is ticked.
         /// </summary>
         private void checkBoxLanguageConvert_CheckedChanged(object sender, EventArgs e)
         {
@@ -384,7 +384,7 @@ namespace HtmlText.Dialogs
         /// <summary>
         /// 执行转换。
         /// </summary>
-        private void Covert()
+        private void Convert()
         {
             // Any failure while reading or writing the clipboard, for example when another process
             // holds it open, is ignored so the message loop keeps running.
@@ -442,7 +442,7 @@ namespace HtmlText.Dialogs
                 }
 
                 // Writing the clipboard re-raises WM_DRAWCLIPBOARD for this window, so the flag is
-                // cleared first to keep Covert from running on its own output; without it each
+                // cleared first to keep Convert from running on its own output; without it each
                 // write would trigger another conversion.
                 canCheck = false;
                 try
@@ -476,7 +476,7 @@ namespace HtmlText.Dialogs
                     // so later viewers in the chain keep seeing clipboard changes.
                     if (canCheck)
                     {
-                        Covert();
+                        Convert();
                     }
 
                     // 传递消息

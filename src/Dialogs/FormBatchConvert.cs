@@ -35,21 +35,20 @@ namespace HtmlText.Dialogs
         {
             if (openFileDialogInput.ShowDialog() == DialogResult.OK)
             {
-                bool hasSame;
-                // The flag is true when the file is not yet in the list. Duplicates are reported
-                // one message box per file and skipped.
+                bool isNew;
+                // Duplicates are reported one message box per file and skipped.
                 foreach (String fileNameAdd in openFileDialogInput.FileNames)
                 {
-                    hasSame = true;
+                    isNew = true;
                     foreach (string fileName in listBoxFiles.Items)
                     {
                         if (fileName == fileNameAdd)
                         {
-                            hasSame = false;
+                            isNew = false;
                             break;
                         }
                     }
-                    if (hasSame)
+                    if (isNew)
                     {
                         listBoxFiles.Items.Insert(0, fileNameAdd);
                     }

@@ -75,10 +75,9 @@ namespace HtmlText
 				richTextBoxSource.Text = "";
 				try
 				{
-					StreamReader sr;
 					foreach (string file in openFileDialogInput.FileNames)
 					{
-						using (sr = new StreamReader(file, Encoding.Default))
+						using (StreamReader sr = new StreamReader(file, Encoding.Default))
 						{
 							// Adds the separator only between files, never before the first one.
 							if (richTextBoxSource.Text != "")

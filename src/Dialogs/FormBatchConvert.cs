@@ -139,9 +139,7 @@ namespace HtmlText.Dialogs
 
         private void convert()
         {
-            StreamReader streamReader;
             string fileContent;
-            StreamWriter streamWriter;
             // Runs on the worker thread. UI updates go through BeginInvoke, while control values
             // are read directly. Files are processed in list order, which is newest-added first.
             foreach (string fileName in listBoxFiles.Items)
@@ -151,7 +149,7 @@ namespace HtmlText.Dialogs
                 try
                 {
                     // Encoding.Default reads and writes with the system ANSI code page, not UTF-8.
-                    using (streamReader = new StreamReader(fileName, Encoding.Default))
+                    using (StreamReader streamReader = new StreamReader(fileName, Encoding.Default))
                     {
                         fileContent = streamReader.ReadToEnd();
                     }
@@ -199,7 +197,7 @@ namespace HtmlText.Dialogs
                     // Output keeps the input file name in the chosen folder and overwrites an
                     // existing file. Two inputs with the same name from different folders
                     // overwrite each other.
-                    using (streamWriter = new StreamWriter((textBoxOutput.Text.EndsWith("\\") ? textBoxOutput.Text : (textBoxOutput.Text + "\\")) + new FileInfo(fileName).Name, false, Encoding.Default))
+                    using (StreamWriter streamWriter = new StreamWriter((textBoxOutput.Text.EndsWith("\\") ? textBoxOutput.Text : (textBoxOutput.Text + "\\")) + new FileInfo(fileName).Name, false, Encoding.Default))
                     {
                         streamWriter.Write(fileContent);
                     }

@@ -24,8 +24,7 @@ namespace HtmlText.Operations
         private static bool isDBC(char c)
         {
             // Printable ASCII from 32 to 126, with the space included.
-            int code = c;
-            return (code >= 32 && code <= 126);
+            return (c >= 32 && c <= 126);
         }
 
         /// <summary>

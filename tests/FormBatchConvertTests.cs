@@ -38,6 +38,7 @@ namespace HtmlText.Tests
             Assert.Equal("漢語\u3000Ａ", File.ReadAllText(Path.Combine(output, "a.txt"), Encoding.Default));
             Assert.Equal("簡體\r\n\r\nＢ", File.ReadAllText(Path.Combine(output, "b.txt"), Encoding.Default));
             dialog.Close();
+            folder.Delete(true);
         }
 
         [Fact]
